@@ -1284,6 +1284,89 @@ namespace RestauranteService
 
         #endregion
     }
+    
+    /// <summary>
+    /// No hay documentación disponible de metadatos.
+    /// </summary>
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RestauranteModel", Name="UsuarioTipo")]
+    public partial class UsuarioTipo : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Método de generador de entidad
+    
+        /// <summary>
+        /// Crear un nuevo objeto UsuarioTipo.
+        /// </summary>
+        /// <param name="idTipoUser">Valor inicial de la propiedad idTipoUser.</param>
+        public static UsuarioTipo CreateUsuarioTipo(global::System.Int32 idTipoUser)
+        {
+            UsuarioTipo usuarioTipo = new UsuarioTipo();
+            usuarioTipo.idTipoUser = idTipoUser;
+            return usuarioTipo;
+        }
+
+        #endregion
+        #region Métodos de extensibilidad
+
+        partial void OnidTipoUserChanging(global::System.Int32 value);
+        partial void OnidTipoUserChanged();
+
+        #endregion
+        #region Propiedades primitivas
+    
+        /// <summary>
+        /// No hay documentación disponible de metadatos.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 idTipoUser
+        {
+            get
+            {
+                return _idTipoUser;
+            }
+            set
+            {
+                if (_idTipoUser != value)
+                {
+                    OnidTipoUserChanging(value);
+                    ReportPropertyChanging("idTipoUser");
+                    _idTipoUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("idTipoUser");
+                    OnidTipoUserChanged();
+                }
+            }
+        }
+        private global::System.Int32 _idTipoUser;
+
+        #endregion
+        #region Propiedades de navegación
+    
+        /// <summary>
+        /// No hay documentación disponible de metadatos.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("RestauranteModel", "FK_Usuario_UsuarioTipo", "Usuario")]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Objects.DataClasses.EntityCollection<Usuario> Usuario
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Usuario>("RestauranteModel.FK_Usuario_UsuarioTipo", "Usuario");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Usuario>("RestauranteModel.FK_Usuario_UsuarioTipo", "Usuario", value);
+                }
+            }
+        }
+
+        #endregion
+    }
 
     #endregion
 }
