@@ -6,8 +6,8 @@ namespace GestionRestaurante
     public partial class MainWindow : Window
     {
         /// <summary>
-        /// The menu button panel is shown only if infoLogin is already true when this window is
-        /// built. Nothing here shows it later.
+        /// The menu button panel is shown here only if infoLogin is already true when this window
+        /// is built; otherwise Login shows it when the login succeeds.
         /// </summary>
         public MainWindow()
         {

@@ -50,6 +50,7 @@ namespace GestionRestaurante.PagesGestion
                 //Asignamos variable a la APP para poder pasar el valor de la cabecera
                 App app = (Application.Current as App);
                 app.infoLogin = true;
+                ((MainWindow)app.MainWindow).ButtonsMenuPrincipal.Visibility = Visibility.Visible;
 
                 MessageBox.Show("Operación Correcta", "Login", MessageBoxButton.OK, MessageBoxImage.Information);
 
