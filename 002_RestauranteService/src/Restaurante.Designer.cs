@@ -1,3 +1,17 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+#region Metadatos de relación en EDM
+
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("RestauranteModel", "FK_Reserva_Cliente", "Cliente", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(RestauranteService.Cliente), "Reserva", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RestauranteService.Reserva), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("RestauranteModel", "FK_Comanda_Usuario", "Usuario", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(RestauranteService.Usuario), "Comanda", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RestauranteService.Comanda), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("RestauranteModel", "FK_lineaComanda_Comanda", "Comanda", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(RestauranteService.Comanda), "lineaComanda", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RestauranteService.lineaComanda), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("RestauranteModel", "FK_lineaComanda_Plato", "Plato", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(RestauranteService.Plato), "lineaComanda", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RestauranteService.lineaComanda), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("RestauranteModel", "MenuMenuPlato", "Menu", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(RestauranteService.Menu), "MenuPlato", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RestauranteService.MenuPlato), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("RestauranteModel", "FK_MenuPlato_Plato", "Plato", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(RestauranteService.Plato), "MenuPlato", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RestauranteService.MenuPlato), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("RestauranteModel", "FK_Plato_Seccion", "Seccion", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(RestauranteService.Seccion), "Plato", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RestauranteService.Plato), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("RestauranteModel", "FK_Usuario_UsuarioTipo", "UsuarioTipo", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(RestauranteService.UsuarioTipo), "Usuario", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(RestauranteService.Usuario), true)]
+
+#endregion
+
 namespace RestauranteService
 {
     #region Contextos
