@@ -46,6 +46,13 @@ namespace Restaurante.Tests
             get { return Path.Combine(Raiz, "002_RestauranteService/src/App_Data/Restaurante.db"); }
         }
 
+        /// <summary>Empties every table, so that each test starts from the rows it inserts.</summary>
+        public void Vaciar()
+        {
+            Restaurante.Tests.BaseDatos.Ejecutar(BaseDatos, "DELETE FROM lineaComanda; DELETE FROM Comanda; DELETE FROM MenuPlato; DELETE FROM Menu; DELETE FROM Plato; DELETE FROM Seccion;" +
+                "DELETE FROM Reserva; DELETE FROM Cliente; DELETE FROM Oferta; DELETE FROM Usuario; DELETE FROM UsuarioTipo;");
+        }
+
         public void Dispose()
         {
             Servidor("parar");

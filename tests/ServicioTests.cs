@@ -15,8 +15,7 @@ namespace Restaurante.Tests
         public ServicioTests(Host host)
         {
             this.host = host;
-            BaseDatos.Ejecutar(host.BaseDatos, "DELETE FROM lineaComanda; DELETE FROM Comanda; DELETE FROM MenuPlato; DELETE FROM Menu; DELETE FROM Plato; DELETE FROM Seccion;" +
-                "DELETE FROM Reserva; DELETE FROM Cliente; DELETE FROM Oferta; DELETE FROM Usuario; DELETE FROM UsuarioTipo;");
+            host.Vaciar();
         }
 
         private RestauranteEntities Contexto()
