@@ -112,7 +112,7 @@ namespace Restaurante.Tests
             context.SaveChanges();
 
             Assert.True(oferta.idOferta > 0);
-            Assert.Equal("Menú especial del 20 al 31", BaseDatos.Valor(host.BaseDatos, "SELECT textoOferta FROM Oferta WHERE idOferta = " + oferta.idOferta));
+            Assert.Equal(oferta.idOferta, Convert.ToInt32(BaseDatos.Valor(host.BaseDatos, "SELECT idOferta FROM Oferta WHERE textoOferta = 'Menú especial del 20 al 31'")));
         }
 
         [Fact]
