@@ -112,7 +112,6 @@ namespace System.Data.Services
             HttpResponse respuesta = http.Response;
             try
             {
-                HostSQLite.Instalar();
                 using (contexto = (ObjectContext)(object)Activator.CreateInstance<T>())
                 {
                     contexto.MetadataWorkspace.LoadFromAssembly(typeof(T).Assembly);
@@ -520,8 +519,8 @@ namespace System.Data.Services
                 // operand by itself wherever the client's cast widens it (as Byte to Int32 in eq).
                 return valor;
             }
-            Match simbolo = simbolos[Math.Min(posicion, simbolos.Count - 1)];
             string texto = Siguiente();
+            Match simbolo = simbolos[posicion - 1];
             object literal;
             if (simbolo.Groups["cadena"].Success)
                 literal = texto.Substring(1, texto.Length - 2).Replace("''", "'");
@@ -565,6 +564,7 @@ namespace System.Data.Services
             {
                 if (!configuraciones.TryGetValue(tipo, out configuracion))
                 {
+                    HostSQLite.Instalar();
                     configuracion = new DataServiceConfiguration();
                     MethodInfo inicializar = tipo.GetMethod("InitializeService", BindingFlags.Public | BindingFlags.Static);
                     if (inicializar != null)
