@@ -24,15 +24,20 @@ namespace GestionRestaurante
         public int SendUsing = 0;
         public bool UseSSL = true;
         public int AuthenticationMode = 0;
+        private Exception error;
 
         public EnvioCorreo()
         {}
 
         public void SendEMail()
         {
-            // Lanzar el envio en un nuevo hilo
+            // Lanzar el envio en un nuevo hilo y esperarlo: si falla, el error llega a quien llama
+            error = null;
             Thread emailThread = new Thread(new ThreadStart(this.SendMessage));
             emailThread.Start();
+            emailThread.Join();
+            if (error != null)
+                throw error;
         }
 
         private void SendMessage()
@@ -88,13 +93,15 @@ namespace GestionRestaurante
                 }
                 catch (Exception ex)
                 {
-                    ex.ToString();
+                    error = ex;
                 }
 
+                message.Dispose();
+                smtp.Dispose();
             }
             catch (Exception ex)
             {
-                ex.ToString();
+                error = ex;
             }
         }
     }

@@ -43,7 +43,12 @@ namespace GestionRestaurante.PagesGestion
             EnvioCorreo correo = new EnvioCorreo();
             correo.From = "info@restaurante.example";
 
-            // Requires Page_Loaded to have filled clientes.
+            // Page_Loaded fills clientes; if its query failed there is no one to send to.
+            if (clientes == null)
+            {
+                MessageBox.Show("No se han podido leer los clientes", "Envio", MessageBoxButton.OK, MessageBoxImage.Error);
+                return;
+            }
             foreach (SRR.Cliente cliente in clientes)
             {
                 if (cliente.bajaPublicidad == 0)
@@ -58,14 +63,14 @@ namespace GestionRestaurante.PagesGestion
                             correo.SendEMail();
                             MessageBox.Show(cliente.mailCliente, "Envio", MessageBoxButton.OK, MessageBoxImage.Information);
                         }
-                        catch (DataServiceRequestException ex)
+                        catch (Exception ex)
                         {
                             MessageBox.Show(ex.ToString());
                         }
                     }
                     else
                     {
-                        correo.To = "[" + cliente.phoneCliente + "@sms.com]";
+                        correo.To = cliente.phoneCliente + "@sms.com";
                         correo.Subject = txtAsunto.Text;
                         correo.Body = txtMensaje.Text;
                         try
@@ -73,7 +78,7 @@ namespace GestionRestaurante.PagesGestion
                             correo.SendEMail();
                             MessageBox.Show("[" + cliente.phoneCliente + "@sms.com]", "Envio", MessageBoxButton.OK, MessageBoxImage.Information);
                         }
-                        catch (DataServiceRequestException ex)
+                        catch (Exception ex)
                         {
                             MessageBox.Show(ex.ToString());
                         }
@@ -89,7 +94,14 @@ namespace GestionRestaurante.PagesGestion
             oferta.asuntoOferta = txtAsunto.Text;
             oferta.textoOferta = txtMensaje.Text;
             context.AddToOferta(oferta);
-            context.SaveChanges();
+            try
+            {
+                context.SaveChanges();
+            }
+            catch (DataServiceRequestException ex)
+            {
+                MessageBox.Show(ex.ToString());
+            }
         }
     }
 }
