@@ -49,14 +49,24 @@ namespace GestionRestaurante.PagesGestion
         }
 
         /// <summary>
-        /// Assumes a menu is selected. The first SaveChanges pushes menu edits. The loop then syncs
-        /// MenuPlato links with the checkboxes, and the second SaveChanges sends those link
-        /// changes.
+        /// The first SaveChanges pushes menu edits; if the service rejects them, the save stops
+        /// there. With a menu selected, the loop then syncs MenuPlato links with the checkboxes,
+        /// and the second SaveChanges sends those link changes.
         /// </summary>
         private void btnSave_Click(object sender, RoutedEventArgs e)
         {
-            SRR.Menu myMenu = (SRR.Menu)menuDataGrid.SelectedItem;
-            context.SaveChanges();
+            SRR.Menu myMenu = menuDataGrid.SelectedItem as SRR.Menu;
+            try
+            {
+                context.SaveChanges();
+            }
+            catch (DataServiceRequestException ex)
+            {
+                MessageBox.Show(ex.ToString());
+                return;
+            }
+            if (myMenu == null)
+                return;
 
             // This is a service query, so every Count or First below runs a separate request.
             IQueryable<SRR.MenuPlato> platosMenu = context.MenuPlato.Where(p => p.idMenu == myMenu.idMenu);
