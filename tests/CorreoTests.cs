@@ -79,7 +79,7 @@ namespace Restaurante.Tests
         }
 
         [Fact]
-        public void EntregaElCorreoYUnFalloLlegaAQuienLlama()
+        public async Task EntregaElCorreoYUnFalloLlegaAQuienLlama()
         {
             TcpListener escucha = new TcpListener(IPAddress.Loopback, 0);
             escucha.Start();
@@ -88,9 +88,9 @@ namespace Restaurante.Tests
             {
                 Task<string> recibido = Recibir(escucha);
                 Enviar(Correo("ana@cliente.example", puerto));
-                Assert.True(recibido.Wait(10000));
-                Assert.Contains("RCPT TO:<ana@cliente.example>", recibido.Result);
-                Assert.Contains("Subject: Navidad", recibido.Result);
+                string dialogo = await recibido;
+                Assert.Contains("RCPT TO:<ana@cliente.example>", dialogo);
+                Assert.Contains("Subject: Navidad", dialogo);
             }
             finally
             {
